@@ -1648,6 +1648,7 @@ namespace Freesia
             this.linkStoryEditor.TabIndex = 33;
             this.linkStoryEditor.TabStop = true;
             this.linkStoryEditor.Text = "Story Editor";
+            this.linkStoryEditor.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkStoryEditor_LinkClicked);
             // 
             // lblVersion
             // 
