@@ -159,22 +159,19 @@ namespace Freesia
             this.setTimeData();
             if (Freesia.Properties.Settings.Default.Alarm1)
             {
-                if (Freesia.Properties.Settings.Default.Alarm1)
-                {
-                    this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime1, Freesia.Properties.Settings.Default.AlarmFile1);
-                }
-                if (Freesia.Properties.Settings.Default.Alarm2)
-                {
-                    this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime2, Freesia.Properties.Settings.Default.AlarmFile2);
-                }
-                if (Freesia.Properties.Settings.Default.Alarm3)
-                {
-                    this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime3, Freesia.Properties.Settings.Default.AlarmFile3);
-                }
-                if (Freesia.Properties.Settings.Default.Alarm4)
-                {
-                    this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime4, Freesia.Properties.Settings.Default.AlarmFile4);
-                }
+                this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime1, Freesia.Properties.Settings.Default.AlarmFile1);
+            }
+            if (Freesia.Properties.Settings.Default.Alarm2)
+            {
+                this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime2, Freesia.Properties.Settings.Default.AlarmFile2);
+            }
+            if (Freesia.Properties.Settings.Default.Alarm3)
+            {
+                this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime3, Freesia.Properties.Settings.Default.AlarmFile3);
+            }
+            if (Freesia.Properties.Settings.Default.Alarm4)
+            {
+                this.playAlarm(Freesia.Properties.Settings.Default.AlarmTime4, Freesia.Properties.Settings.Default.AlarmFile4);
             }
         }
 
