@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static Freesia.Tests.Testing;
+
+namespace Freesia.Tests
+{
+    public class MainTests
+    {
+        /// <summary>Shows the settings window and runs its first timer tick, as a start does.</summary>
+        private static frmMain Start()
+        {
+            var main = new frmMain();
+            main.Show();
+            Call(main, "timer_Tick", null, EventArgs.Empty);
+            return main;
+        }
+
+        [Fact]
+        public void FirstStartShowsTheSettingsWindowWithTheVersionAndLaterStartsHideIt()
+        {
+            Properties.Settings.Default.Reset();
+
+            frmMain first = Start();
+            Assert.Matches(@"^Version: [0-9]+\.[0-9]+\.[0-9]+", Get<Label>(first, "lblVersion").Text);
+            Assert.True(first.Visible);
+
+            Properties.Settings.Default.SettingFreesia = true;
+            Assert.False(Start().Visible);
+        }
+
+        [Fact]
+        public void CalendarButtonSwitchesBetweenFixedAtTheSavedPlaceAndMovable()
+        {
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default.CalendarView = true;
+            frmMain main = Start();
+            var calendar = Get<frmCalendar>(main, "mCalendar");
+            var button = Get<Button>(main, "btnCalendar");
+            Assert.True(calendar.Visible);
+            Assert.Equal(FormBorderStyle.Sizable, calendar.FormBorderStyle);
+
+            button.PerformClick();
+            Assert.Equal(FormBorderStyle.None, calendar.FormBorderStyle);
+            Assert.Equal(Properties.Settings.Default.frmCalendarPoint, calendar.Location);
+            Assert.Equal(Properties.Settings.Default.frmCalendarSize, calendar.Size);
+
+            button.PerformClick();
+            Assert.Equal(FormBorderStyle.Sizable, calendar.FormBorderStyle);
+            Get<NumericUpDown>(main, "numCalendarTop").Value = 123;
+            Get<NumericUpDown>(main, "numCalendarHeight").Value = 234;
+            Assert.Equal(123, calendar.Location.X);
+            Assert.Equal(234, calendar.Height);
+        }
+
+        [Fact]
+        public void HideAndCloseBoxHideTheWindowTheTrayShowsItAndExitClosesAll()
+        {
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default.ClockView = true;
+            frmMain main = Start();
+
+            Get<Button>(main, "btnHide").PerformClick();
+            Assert.False(main.Visible);
+            Call(main, "notifyIcon_DoubleClick", null, EventArgs.Empty);
+            Assert.True(main.Visible);
+            main.Close();
+            Assert.False(main.Visible);
+            Assert.False(main.IsDisposed);
+
+            // btnExit sets this flag once its question is answered OK.
+            main.GetType().GetField("bClose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, true);
+            main.Close();
+            Assert.True(Get<frmClock>(main, "mClock").IsDisposed);
+            Assert.True(Properties.Settings.Default.SettingFreesia);
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndTheStoryEditorLinkOpensItsAddress()
+        {
+            var about = new frmAbout();
+            about.Show();
+            Assert.Matches(@"^[0-9]+\.[0-9]+\.[0-9]+", Get<Label>(about, "lblVersion").Text);
+
+            // Mono 6.8 on Linux cannot start an address and says so with a Win32Exception: that shows
+            // the click reached Process.Start.
+            var link = Get<LinkLabel>(new frmMain(), "linkStoryEditor");
+            var click = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+            var error = Assert.Throws<TargetInvocationException>(() => click.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+            Assert.IsType<Win32Exception>(error.InnerException);
+        }
+    }
+}
