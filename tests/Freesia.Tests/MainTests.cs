@@ -88,8 +88,7 @@ namespace Freesia.Tests
             // Mono 6.8 on Linux cannot start an address and says so with a Win32Exception: that shows
             // the click reached Process.Start.
             var link = Get<LinkLabel>(new frmMain(), "linkStoryEditor");
-            var click = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
-            var error = Assert.Throws<TargetInvocationException>(() => click.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+            var error = Assert.Throws<TargetInvocationException>(() => Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])));
             Assert.IsType<Win32Exception>(error.InnerException);
         }
     }

@@ -49,7 +49,7 @@ namespace Freesia.Tests
         /// Writes a deadline file in the Story Editor's format, with dates given as days from
         /// today, and makes it the file the settings name.
         /// </summary>
-        internal static string UseDeadlines(params (string name, string category, int isDelete, int first, int last, int hell)[] entries)
+        internal static void UseDeadlines(params (string name, string category, int isDelete, int first, int last, int hell)[] entries)
         {
             string path = NewPath(".xml");
             new XDocument(new XElement("root", entries.Select((e, i) => new XElement("deadline",
@@ -62,7 +62,6 @@ namespace Freesia.Tests
                 new XElement("HellDeadline", DateTime.Today.AddDays(e.hell)),
                 new XElement("lastCount", 0))))).Save(path);
             Properties.Settings.Default.StoryDeadlineFile = path;
-            return path;
         }
     }
 }
