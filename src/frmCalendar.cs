@@ -252,8 +252,11 @@ namespace Freesia
         /// </summary>
         public void setCalendarForm()
         {
+            // In movable mode, setting Location saves the current size through frmCalendar_Move,
+            // so the saved size is read first.
+            Size size = Properties.Settings.Default.frmCalendarSize;
             Location = Properties.Settings.Default.frmCalendarPoint;
-            Size = Properties.Settings.Default.frmCalendarSize;
+            Size = size;
         }
 
         /// <summary>
@@ -881,13 +884,14 @@ namespace Freesia
         private void frmCalendar_Move(object sender, EventArgs e)
         {
             // Position and size are saved only in movable mode. In fixed mode the window never
-            // overwrites the saved values it was restored from.
-            if (Properties.Settings.Default.setMoveCalendar) frmSave();
+            // overwrites the saved values it was restored from. Nor does the move made while the
+            // window is being created, before Load has restored them.
+            if (Properties.Settings.Default.setMoveCalendar && Created) frmSave();
         }
 
         private void frmCalendar_Resize(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.setMoveCalendar) frmSave();
+            if (Properties.Settings.Default.setMoveCalendar && Created) frmSave();
         }
 
         protected override void Dispose(bool disposing)

@@ -87,8 +87,10 @@ namespace Freesia
 
         public void setClockForm()
         {
+            // The saved size is read before Location's Move handler can overwrite it.
+            System.Drawing.Size size = Freesia.Properties.Settings.Default.frmClockSize;
             this.Location = Freesia.Properties.Settings.Default.frmClockPoint;
-            this.Size = Freesia.Properties.Settings.Default.frmClockSize;
+            this.Size = size;
         }
 
         private void setTimeData()
@@ -182,9 +184,10 @@ namespace Freesia
 
         private void frmClock_Move(object sender, System.EventArgs e)
         {
-            // Position is saved only in movable mode, and is written on every move event.
+            // Position is saved only in movable mode, and is written on every move event once the
+            // window is created; the move made while it is created would overwrite the saved place.
             bool setMoveClock = Freesia.Properties.Settings.Default.setMoveClock;
-            if (setMoveClock)
+            if (setMoveClock && this.Created)
             {
                 this.frmSave();
             }
@@ -193,7 +196,7 @@ namespace Freesia
         private void frmClock_Resize(object sender, System.EventArgs e)
         {
             bool setMoveClock = Freesia.Properties.Settings.Default.setMoveClock;
-            if (setMoveClock)
+            if (setMoveClock && this.Created)
             {
                 this.frmSave();
             }

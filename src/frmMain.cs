@@ -246,10 +246,12 @@ namespace Freesia
             frmLoad(2);
             this.tbClock.Value = (int)(Properties.Settings.Default.ClockOpacity * 100);
             this.lblClockOpacity.Text = this.tbClock.Value + "%";
+            // Checking cbClock12 overwrites the saved format string, so it is read first.
+            string clockFormatString = Properties.Settings.Default.ClockFormatString;
             this.cbClock12.Checked = Properties.Settings.Default.ClockView12;
             this.cbClockTransparent.Checked = Properties.Settings.Default.ClockTransparent;
             this.cbClockFormat.Checked = Properties.Settings.Default.ClockFormat;
-            this.txtClockFormat.Text = Properties.Settings.Default.ClockFormatString;
+            this.txtClockFormat.Text = clockFormatString;
 
             this.cbAlarm1.Checked = Properties.Settings.Default.Alarm1;
             this.txtAlarmFile1.Text = Properties.Settings.Default.AlarmFile1;

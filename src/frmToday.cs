@@ -76,8 +76,10 @@ namespace Freesia
         public void setTodayForm()
         {
             //表示枠自体の設定。
+            // The saved size is read before Location's Move handler can overwrite it.
+            Size size = Properties.Settings.Default.frmTodaySize;
             this.Location = Properties.Settings.Default.frmTodayPoint;
-            this.Size = Properties.Settings.Default.frmTodaySize;
+            this.Size = size;
         }
 
         public void setToday()
@@ -428,14 +430,15 @@ namespace Freesia
         private void frmToday_Move(object sender, EventArgs e)
         {
             //編集モードか？
-            if (Properties.Settings.Default.setMoveToday == true)
+            // The move made while the window is being created, before Load, is not saved.
+            if (Properties.Settings.Default.setMoveToday == true && this.Created)
             {
                 frmSave();
             }
         }
         private void frmToday_Resize(object sender, EventArgs e)
         {
-            if (Properties.Settings.Default.setMoveToday == true)
+            if (Properties.Settings.Default.setMoveToday == true && this.Created)
             {
                 frmSave();
             }

@@ -57,6 +57,37 @@ namespace Freesia.Tests
         }
 
         [Fact]
+        public void ALaterStartOpensMovableWindowsWhereTheyWereLeftAndKeepsTheCustomClockFormat()
+        {
+            var settings = Properties.Settings.Default;
+            settings.Reset();
+            settings.CalendarView = true;
+            settings.ClockView = true;
+            settings.TodayView = true;
+            // As saved by the last run, which left the windows movable.
+            settings.setMoveCalendar = true;
+            settings.setMoveClock = true;
+            settings.setMoveToday = true;
+            settings.frmCalendarPoint = new Point(400, 300);
+            settings.frmCalendarSize = new Size(420, 380);
+            settings.frmClockPoint = new Point(880, 40);
+            settings.frmClockSize = new Size(360, 150);
+            settings.frmTodayPoint = new Point(860, 620);
+            settings.frmTodaySize = new Size(400, 260);
+            settings.ClockView12 = true;
+            settings.ClockFormatString = "'custom' HH:mm";
+
+            frmMain main = Start();
+
+            Form[] windows = { Get<frmCalendar>(main, "mCalendar"), Get<frmClock>(main, "mClock"), Get<frmToday>(main, "mToday") };
+            Assert.Equal(new[] { new Rectangle(400, 300, 420, 380), new Rectangle(880, 40, 360, 150), new Rectangle(860, 620, 400, 260) },
+                Array.ConvertAll(windows, w => w.Bounds));
+            Assert.Equal(new Size(420, 380), settings.frmCalendarSize);
+            Assert.Equal("'custom' HH:mm", Get<TextBox>(main, "txtClockFormat").Text);
+            Assert.Equal("'custom' HH:mm", settings.ClockFormatString);
+        }
+
+        [Fact]
         public void HideAndCloseBoxHideTheWindowTheTrayShowsItAndExitClosesAll()
         {
             Properties.Settings.Default.Reset();
