@@ -30,7 +30,16 @@ namespace Freesia
             // Play returns at once and the sound keeps playing while the clock goes on ticking.
             player = new System.Media.SoundPlayer(waveFile);
             player.Tag = waveFile;
-            player.Play();
+            // Loading first makes an unreadable file fail here rather than on the thread that
+            // plays it; a file that cannot be read or played is skipped.
+            try
+            {
+                player.Load();
+                player.Play();
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
@@ -147,12 +156,16 @@ namespace Freesia
         /// </summary>
         private void playAlarm(System.TimeSpan ts, string txtFile)
         {
-            System.TimeSpan timeOfDay = System.DateTime.Now.TimeOfDay;
+            System.DateTime now = System.DateTime.Now;
+            System.TimeSpan timeOfDay = now.TimeOfDay;
             // Matching to the second with the Tag check keeps the repeated timer ticks inside that
-            // second from restarting the same file once it is playing.
-            if (ts.Hours == timeOfDay.Hours && ts.Minutes == timeOfDay.Minutes && ts.Seconds == timeOfDay.Seconds && System.IO.File.Exists(txtFile) && (string)this.player.Tag != txtFile)
+            // second from restarting the same file once it is playing. The Tag holds the file with
+            // the second it started in, so the file plays again when it next comes due.
+            string alarm = txtFile + now.ToString(" yyyy/MM/dd HH:mm:ss");
+            if (ts.Hours == timeOfDay.Hours && ts.Minutes == timeOfDay.Minutes && ts.Seconds == timeOfDay.Seconds && System.IO.File.Exists(txtFile) && (string)this.player.Tag != alarm)
             {
                 this.PlaySound(txtFile);
+                this.player.Tag = alarm;
             }
         }
 

@@ -38,7 +38,7 @@ namespace Freesia.Tests
         }
 
         [Fact]
-        public void AlarmTwoRingsWhileAlarmOneIsOff()
+        public void AlarmTwoRingsWhileAlarmOneIsOffAndItsFileRingsAgainWhenNextDue()
         {
             var settings = Properties.Settings.Default;
             settings.Alarm1 = false;
@@ -57,7 +57,19 @@ namespace Freesia.Tests
                 if (DateTime.Now.Second == now.Second) break;
             }
 
-            Assert.Equal(settings.AlarmFile2, Get<System.Media.SoundPlayer>(clock, "player").Tag);
+            var player = Get<System.Media.SoundPlayer>(clock, "player");
+            Assert.Equal(settings.AlarmFile2, player.SoundLocation);
+
+            // A second tick in the alarm's second does not restart the file; alarm 3 plays it again
+            // two seconds later.
+            settings.Alarm3 = true;
+            settings.AlarmFile3 = settings.AlarmFile2;
+            settings.AlarmTime3 = settings.AlarmTime2.Add(TimeSpan.FromSeconds(2));
+            Call(clock, "timer_Tick", null, EventArgs.Empty);
+            Assert.Same(player, Get<System.Media.SoundPlayer>(clock, "player"));
+            while (DateTime.Now.Second != settings.AlarmTime3.Seconds) System.Threading.Thread.Sleep(20);
+            Call(clock, "timer_Tick", null, EventArgs.Empty);
+            Assert.NotSame(player, Get<System.Media.SoundPlayer>(clock, "player"));
         }
     }
 }
