@@ -100,7 +100,7 @@ namespace Freesia
                                      { 1948, 9999, 5, 3 },
                                      { 2007, 9999, 5, 4 },
                                      { 1948, 9999, 5, 5 },
-                                     { 1995, 2002, 7, 20 },
+                                     { 1996, 2002, 7, 20 },
                                      { 1966, 2002, 9, 15 },
                                      { 1966, 1999, 10, 10 },
                                      { 1948, 9999, 11, 3 },
@@ -361,7 +361,7 @@ namespace Freesia
 
         /// <summary>
         /// Fills the 42 cells, which is 6 weeks, starting from the Sunday on or before the 1st of
-        /// the current month. It also resets dtView so the timer stops firing until the next month.
+        /// the current month. It also resets dtView so the timer stops firing until the next day.
         /// </summary>
         private void setCalendarLocal()
         {
@@ -873,9 +873,9 @@ namespace Freesia
 
         private void timer_Tick(object sender, EventArgs e)
         {
-            // The check runs every 1000 ms but rebuilds only when the month changes. showEx resets
-            // dtView, so the rebuild happens once per month.
-            if (dtView.Month != DateTime.Now.Month)
+            // The check runs every 1000 ms but rebuilds only when the day changes, which moves the
+            // today highlight. showEx resets dtView, so the rebuild happens once per day.
+            if (dtView.Date != DateTime.Now.Date)
             {
                 showEx();
             }

@@ -1070,13 +1070,14 @@ namespace Freesia
                 this.timer.Enabled = true;
             }
             // NotifyIconの表示テキストは日付時間を表示するように調整する
-            notifyIcon.Text = DateTime.Now.ToString("yyyy/MM/dd(ddd) hh:mm");
+            notifyIcon.Text = DateTime.Now.ToString("yyyy/MM/dd(ddd) HH:mm");
         }
 
         private void btnAbout_Click(object sender, EventArgs e)
         {
             frmAbout dlg = new frmAbout();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void btnCalendarTodayFont_Click(object sender, EventArgs e)

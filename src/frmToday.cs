@@ -271,7 +271,7 @@ namespace Freesia
                 if (miniDeadlineName != "")
                 {
                     //カテゴリを表示するか？ 第二回 2013/1/30
-                    if (Properties.Settings.Default.TodayDeadlineCategory == true)
+                    if (Properties.Settings.Default.TodayDeadlineCategory == true && miniCategory != "")
                     {
                         //カテゴリがあれば追記する。()括弧をつける。
                         miniDeadlineName = miniDeadlineName + " (" + miniCategory + ")";
