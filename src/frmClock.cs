@@ -29,7 +29,6 @@ namespace Freesia
             }
             // Play returns at once and the sound keeps playing while the clock goes on ticking.
             player = new System.Media.SoundPlayer(waveFile);
-            player.Tag = waveFile;
             // Loading first makes an unreadable file fail here rather than on the thread that
             // plays it; a file that cannot be read or played is skipped.
             try
