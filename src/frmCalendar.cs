@@ -855,7 +855,7 @@ namespace Freesia
         }
         #endregion
 
-        private void frmMain_Load(object sender, EventArgs e)
+        private void frmCalendar_Load(object sender, EventArgs e)
         {
             frmInit();
             // The timer starts only after the first build, so dtView is already set when the first
@@ -1541,7 +1541,7 @@ namespace Freesia
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.FormClosed += new FormClosedEventHandler(this.frmCalendar_FormClosed);
-            this.Load += new EventHandler(this.frmMain_Load);
+            this.Load += new EventHandler(this.frmCalendar_Load);
             this.Move += new EventHandler(this.frmCalendar_Move);
             this.Resize += new EventHandler(this.frmCalendar_Resize);
             this.tableLayoutPanel.ResumeLayout(false);
