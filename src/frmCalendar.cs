@@ -27,7 +27,7 @@ namespace Freesia
                     year--;
                     month += 12;
                 }
-                return (year + (int)(year / 4) - (int)(year / 100) + (int)(year / 400) + (int)((13 * month + 8) / 5) + day) % 7;
+                return (year + year / 4 - year / 100 + year / 400 + (13 * month + 8) / 5 + day) % 7;
             }
         }
 
@@ -578,11 +578,11 @@ namespace Freesia
             // 2, and day 15 gives 3, so the third Monday is always day 15 to 21.
             if (day % 7 == 0)
             {
-                nNumOfWeek = (int)day / 7;
+                nNumOfWeek = day / 7;
             }
             else
             {
-                nNumOfWeek = (int)day / 7 + 1;
+                nNumOfWeek = day / 7 + 1;
             }
 
             int i = 0;
@@ -614,19 +614,19 @@ namespace Freesia
             // day.
             if (year >= 1851 && year <= 1899)
             {
-                return (int)(19.8277 + (0.242194 * (year - 1980)) - (int)((year - 1983) / 4));
+                return (int)(19.8277 + (0.242194 * (year - 1980)) - (year - 1983) / 4);
             }
             else if (year >= 1900 && year <= 1979)
             {
-                return (int)(20.8357 + (0.242194 * (year - 1980)) - (int)((year - 1983) / 4));
+                return (int)(20.8357 + (0.242194 * (year - 1980)) - (year - 1983) / 4);
             }
             else if (year >= 1980 && year <= 2099)
             {
-                return (int)(20.8431 + (0.242194 * (year - 1980)) - (int)((year - 1980) / 4));
+                return (int)(20.8431 + (0.242194 * (year - 1980)) - (year - 1980) / 4);
             }
             else if (year >= 2100 && year <= 2150)
             {
-                return (int)(21.851 + (0.242194 * (year - 1980)) - (int)((year - 1980) / 4));
+                return (int)(21.851 + (0.242194 * (year - 1980)) - (year - 1980) / 4);
             }
             else
             {
@@ -645,19 +645,19 @@ namespace Freesia
             // 0, so no autumn equinox is reported.
             if (year >= 1851 && year <= 1899)
             {
-                return (int)(22.2588 + (0.242194 * (year - 1980)) - (int)((year - 1983) / 4));
+                return (int)(22.2588 + (0.242194 * (year - 1980)) - (year - 1983) / 4);
             }
             else if (year >= 1900 && year <= 1979)
             {
-                return (int)(23.2588 + (0.242194 * (year - 1980)) - (int)((year - 1983) / 4));
+                return (int)(23.2588 + (0.242194 * (year - 1980)) - (year - 1983) / 4);
             }
             else if (year >= 1980 && year <= 2099)
             {
-                return (int)(23.2488 + (0.242194 * (year - 1980)) - (int)((year - 1980) / 4));
+                return (int)(23.2488 + (0.242194 * (year - 1980)) - (year - 1980) / 4);
             }
             else if (year >= 2100 && year <= 2150)
             {
-                return (int)(24.2488 + (0.242194 * (year - 1980)) - (int)((year - 1980) / 4));
+                return (int)(24.2488 + (0.242194 * (year - 1980)) - (year - 1980) / 4);
             }
             else
             {
