@@ -167,47 +167,47 @@ namespace Freesia
             mToday = new frmToday();
             this.mToday.Hide();
 
-            int minLocX = 0;
-            int minLocY = 0;
+            int minLeft = 0;
+            int maxRight = 0;
 
-            // maxTop starts at 0 and only ever decreases, so it ends up as the smallest screen top
-            // edge, and never above 0. itemRight is really top + height (a bottom edge) and
-            // itemBottom is left + width (a right edge); maxLeft and minLocY keep the largest of
-            // each, never below 0. Example: a 1920x1080 screen at (0,0) plus one at (-1280,0) give
-            // minLocX = -1280, minLocY = 1920, maxTop = 0 and maxLeft = 1080.
-            int maxTop = 0;
-            int maxLeft = 0;
-            int maxMaxWidth = 0;
-            int maxMaxHeight = 0;
+            // minLeft and minTop start at 0 and only ever decrease, so they end up as the smallest
+            // screen left and top edges, and never above 0; maxRight and maxBottom keep the
+            // largest right and bottom edges, never below 0. Example: a 1920x1080 screen at (0,0)
+            // plus one at (-1280,0) give minLeft = -1280, maxRight = 1920, minTop = 0 and
+            // maxBottom = 1080.
+            int minTop = 0;
+            int maxBottom = 0;
+            int maxWidth = 0;
+            int maxHeight = 0;
             foreach (Screen item in Screen.AllScreens)
             {
                 int itemTop = item.Bounds.Location.Y;
                 int itemLeft = item.Bounds.Location.X;
-                int itemRight = (int)(itemTop + item.Bounds.Height);
-                int itemBottom = (int)(itemLeft + item.Bounds.Width);
-                if (maxTop > itemTop) maxTop = itemTop;
-                if (maxLeft < itemRight) maxLeft = itemRight;
-                if (minLocX > itemLeft) minLocX = itemLeft;
-                if (minLocY < itemBottom) minLocY = itemBottom;
+                int itemBottom = itemTop + item.Bounds.Height;
+                int itemRight = itemLeft + item.Bounds.Width;
+                if (minTop > itemTop) minTop = itemTop;
+                if (maxBottom < itemBottom) maxBottom = itemBottom;
+                if (minLeft > itemLeft) minLeft = itemLeft;
+                if (maxRight < itemRight) maxRight = itemRight;
 
-                if (maxMaxWidth < item.Bounds.Width) maxMaxWidth = item.Bounds.Width;
-                if (maxMaxHeight < item.Bounds.Height) maxMaxHeight = item.Bounds.Height;
+                if (maxWidth < item.Bounds.Width) maxWidth = item.Bounds.Width;
+                if (maxHeight < item.Bounds.Height) maxHeight = item.Bounds.Height;
             }
 
             this.cbCalendar.Checked = Properties.Settings.Default.CalendarView;
             this.gbCalendar.Enabled = Properties.Settings.Default.CalendarView;
             // The "Top" box carries the point's X coordinate, so its range runs from the leftmost
             // screen edge to the rightmost one.
-            this.numCalendarTop.Minimum = minLocX;
-            this.numCalendarTop.Maximum = minLocY;
+            this.numCalendarTop.Minimum = minLeft;
+            this.numCalendarTop.Maximum = maxRight;
             // The "Left" box carries the point's Y coordinate, so its range runs from the highest
             // top edge to the lowest bottom edge found above.
-            this.numCalendarLeft.Minimum = maxTop;
-            this.numCalendarLeft.Maximum = maxLeft;
+            this.numCalendarLeft.Minimum = minTop;
+            this.numCalendarLeft.Maximum = maxBottom;
             this.numCalendarWidth.Minimum = 100;
-            this.numCalendarWidth.Maximum = maxMaxWidth;
+            this.numCalendarWidth.Maximum = maxWidth;
             this.numCalendarHeight.Minimum = 100;
-            this.numCalendarHeight.Maximum = maxMaxHeight;
+            this.numCalendarHeight.Maximum = maxHeight;
             // Changing Minimum or Maximum, and setting Value in frmLoad, can raise ValueChanged.
             // That handler writes the point or size back to the settings and saves them. The call
             // to setCalendarForm inside it does nothing yet, because bView is still false.
@@ -235,14 +235,14 @@ namespace Freesia
 
             this.cbClock.Checked = Properties.Settings.Default.ClockView;
             this.gbClock.Enabled = Properties.Settings.Default.ClockView;
-            this.numClockTop.Minimum = minLocX;
-            this.numClockTop.Maximum = minLocY;
-            this.numClockLeft.Minimum = maxTop;
-            this.numClockLeft.Maximum = maxLeft;
+            this.numClockTop.Minimum = minLeft;
+            this.numClockTop.Maximum = maxRight;
+            this.numClockLeft.Minimum = minTop;
+            this.numClockLeft.Maximum = maxBottom;
             this.numClockWidth.Minimum = 100;
-            this.numClockWidth.Maximum = maxMaxWidth;
+            this.numClockWidth.Maximum = maxWidth;
             this.numClockHeight.Minimum = 100;
-            this.numClockHeight.Maximum = maxMaxHeight;
+            this.numClockHeight.Maximum = maxHeight;
             frmLoad(2);
             this.tbClock.Value = (int)(Properties.Settings.Default.ClockOpacity * 100);
             this.lblClockOpacity.Text = this.tbClock.Value + "%";
@@ -297,14 +297,14 @@ namespace Freesia
 
             this.cbToday.Checked = Properties.Settings.Default.TodayView;
             this.gbToday.Enabled = Properties.Settings.Default.TodayView;
-            this.numTodayTop.Minimum = minLocX;
-            this.numTodayTop.Maximum = minLocY;
-            this.numTodayLeft.Minimum = maxTop;
-            this.numTodayLeft.Maximum = maxLeft;
+            this.numTodayTop.Minimum = minLeft;
+            this.numTodayTop.Maximum = maxRight;
+            this.numTodayLeft.Minimum = minTop;
+            this.numTodayLeft.Maximum = maxBottom;
             this.numTodayWidth.Minimum = 100;
-            this.numTodayWidth.Maximum = maxMaxWidth;
+            this.numTodayWidth.Maximum = maxWidth;
             this.numTodayHeight.Minimum = 100;
-            this.numTodayHeight.Maximum = maxMaxHeight;
+            this.numTodayHeight.Maximum = maxHeight;
             frmLoad(3);
             this.tbToday.Value = (int)(Properties.Settings.Default.TodayOpacity * 100);
             this.lblTodayOpacity.Text = this.tbToday.Value + "%";
