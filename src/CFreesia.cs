@@ -79,7 +79,6 @@ namespace Freesia
                         // overwrites the placeholder, so two shown entries give length 2 and no
                         // placeholder.
                         Array.Resize(ref _dd, i + 1);
-                        _dd[i] = new CDeadlineData();
                         _dd[i] = dd;
 
                         i++;

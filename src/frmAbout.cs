@@ -18,8 +18,7 @@ namespace Freesia
         {
             // This is the assembly's informational version if one is set, and otherwise its file
             // version.
-            string frmVersion = Application.ProductVersion;
-            lblVersion.Text = frmVersion;
+            lblVersion.Text = Application.ProductVersion;
         }
 
         /// <summary>

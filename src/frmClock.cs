@@ -49,24 +49,21 @@ namespace Freesia
         {
             try
             {
-                System.Drawing.Font clockFont = Freesia.Properties.Settings.Default.ClockFont;
-                this.lblClock.Font = clockFont;
+                this.lblClock.Font = Freesia.Properties.Settings.Default.ClockFont;
             }
             catch
             {
             }
             try
             {
-                System.Drawing.Color clockColor = Freesia.Properties.Settings.Default.ClockColor;
-                this.lblClock.ForeColor = clockColor;
+                this.lblClock.ForeColor = Freesia.Properties.Settings.Default.ClockColor;
             }
             catch
             {
             }
             try
             {
-                bool setMoveClock = Freesia.Properties.Settings.Default.setMoveClock;
-                if (setMoveClock)
+                if (Freesia.Properties.Settings.Default.setMoveClock)
                 {
                     this.ControlBox = true;
                     this.Text = "Clock";
@@ -198,8 +195,7 @@ namespace Freesia
         {
             // Position is saved only in movable mode, and is written on every move event once the
             // window is created; the move made while it is created would overwrite the saved place.
-            bool setMoveClock = Freesia.Properties.Settings.Default.setMoveClock;
-            if (setMoveClock && this.Created)
+            if (Freesia.Properties.Settings.Default.setMoveClock && this.Created)
             {
                 this.frmSave();
             }
@@ -207,8 +203,7 @@ namespace Freesia
 
         private void frmClock_Resize(object sender, System.EventArgs e)
         {
-            bool setMoveClock = Freesia.Properties.Settings.Default.setMoveClock;
-            if (setMoveClock && this.Created)
+            if (Freesia.Properties.Settings.Default.setMoveClock && this.Created)
             {
                 this.frmSave();
             }

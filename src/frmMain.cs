@@ -153,8 +153,7 @@ namespace Freesia
             this.Location = Properties.Settings.Default.frmMainPoint;
 
             // バージョン情報
-            string strVersion = Application.ProductVersion;
-            lblVersion.Text = "Version: " + strVersion;
+            lblVersion.Text = "Version: " + Application.ProductVersion;
 
             // All three child forms are created hidden. They are shown only through the display
             // checkboxes, whose CheckedChanged handlers call Show or Hide.
@@ -1352,22 +1351,19 @@ namespace Freesia
         /// </summary>
         private void tpAlarmTime1_ValueChanged(object sender, EventArgs e)
         {
-            var value = this.tpAlarmTime1.Value;
-            Properties.Settings.Default.AlarmTime1 = value.TimeOfDay;
+            Properties.Settings.Default.AlarmTime1 = this.tpAlarmTime1.Value.TimeOfDay;
             Properties.Settings.Default.Save();
         }
 
         private void tpAlarmTime2_ValueChanged(object sender, EventArgs e)
         {
-            var value = this.tpAlarmTime2.Value;
-            Properties.Settings.Default.AlarmTime2 = value.TimeOfDay;
+            Properties.Settings.Default.AlarmTime2 = this.tpAlarmTime2.Value.TimeOfDay;
             Properties.Settings.Default.Save();
         }
 
         private void tpAlarmTime3_ValueChanged(object sender, EventArgs e)
         {
-            var value = this.tpAlarmTime3.Value;
-            Properties.Settings.Default.AlarmTime3 = value.TimeOfDay;
+            Properties.Settings.Default.AlarmTime3 = this.tpAlarmTime3.Value.TimeOfDay;
             Properties.Settings.Default.Save();
         }
 
@@ -1427,8 +1423,7 @@ namespace Freesia
 
         private void tpAlarmTime4_ValueChanged(object sender, EventArgs e)
         {
-            var value = this.tpAlarmTime4.Value;
-            Properties.Settings.Default.AlarmTime4 = value.TimeOfDay;
+            Properties.Settings.Default.AlarmTime4 = this.tpAlarmTime4.Value.TimeOfDay;
             Properties.Settings.Default.Save();
         }
 

@@ -32,14 +32,12 @@ namespace Freesia
             //フォント。
             try
             {
-                Font fn = Properties.Settings.Default.TodayFont;
-                lblToday.Font = fn;
+                lblToday.Font = Properties.Settings.Default.TodayFont;
             }
             catch { }
             try
             {
-                Color c = Properties.Settings.Default.TodayColor;
-                lblToday.ForeColor = c;
+                lblToday.ForeColor = Properties.Settings.Default.TodayColor;
             }
             catch { }
 
