@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using Freesia;
 using System.Xml.Linq;
-using System.Drawing.Drawing2D;
-using System.Collections;
 
 namespace Freesia
 {
